@@ -16,9 +16,8 @@ public class jsonTest : MonoBehaviour
     public List<CodeBean> getLastCodeView()
     {
         List<CodeBean> result = null;
-        // The default only applies when the key is absent. Calling Equals on the result relies on
-        // GetString giving back a string here.
-        string jsonCode = PlayerPrefs.GetString(CODE_VIEW, null);
+        // The empty default makes an absent key read as no saved board, like a cleared save.
+        string jsonCode = PlayerPrefs.GetString(CODE_VIEW, "");
         if (!jsonCode.Equals(""))
         {
             result = JsonUtility.FromJson<Serialization<CodeBean>>(jsonCode).ToList();

@@ -119,8 +119,8 @@ public class scoreFlyColor : MonoBehaviour
         int hun = -1;
         int ten = -1;
         int one = -1;
-        // Below 10, only the ones digit is shown. The other two renderers are hidden, but nothing
-        // here turns them back on, so a reused object stays short for later larger scores.
+        // Below 10, only the ones digit is shown and the other two renderers are hidden. Each
+        // longer score shows again the renderers it sets, so a reused object shows every digit.
         if (score < 10)
         {
             hun = -1;
@@ -135,6 +135,7 @@ public class scoreFlyColor : MonoBehaviour
             ten = score / 10;
             one = score % 10;
             hunScore.gameObject.SetActive(false);
+            tenScore.gameObject.SetActive(true);
         }
         else
         {
@@ -142,6 +143,8 @@ public class scoreFlyColor : MonoBehaviour
             one = score % 10;
             ten = lastTen % 10;
             hun = lastTen / 10;
+            hunScore.gameObject.SetActive(true);
+            tenScore.gameObject.SetActive(true);
         }
 
         switch (one)
@@ -273,6 +276,7 @@ public class scoreFlyColor : MonoBehaviour
             ten = score / 10;
             one = score % 10;
             hunScore.gameObject.SetActive(false);
+            tenScore.gameObject.SetActive(true);
         }
         else
         {
@@ -280,6 +284,8 @@ public class scoreFlyColor : MonoBehaviour
             one = score % 10;
             ten = lastTen % 10;
             hun = lastTen / 10;
+            hunScore.gameObject.SetActive(true);
+            tenScore.gameObject.SetActive(true);
         }
 
         switch (one)
@@ -411,6 +417,7 @@ public class scoreFlyColor : MonoBehaviour
             ten = score / 10;
             one = score % 10;
             hunScore.gameObject.SetActive(false);
+            tenScore.gameObject.SetActive(true);
         }
         else
         {
@@ -418,6 +425,8 @@ public class scoreFlyColor : MonoBehaviour
             one = score % 10;
             ten = lastTen % 10;
             hun = lastTen / 10;
+            hunScore.gameObject.SetActive(true);
+            tenScore.gameObject.SetActive(true);
         }
 
         switch (one)
@@ -549,6 +558,7 @@ public class scoreFlyColor : MonoBehaviour
             ten = score / 10;
             one = score % 10;
             hunScore.gameObject.SetActive(false);
+            tenScore.gameObject.SetActive(true);
         }
         else
         {
@@ -556,6 +566,8 @@ public class scoreFlyColor : MonoBehaviour
             one = score % 10;
             ten = lastTen % 10;
             hun = lastTen / 10;
+            hunScore.gameObject.SetActive(true);
+            tenScore.gameObject.SetActive(true);
         }
 
         switch (one)
@@ -687,6 +699,7 @@ public class scoreFlyColor : MonoBehaviour
             ten = score / 10;
             one = score % 10;
             hunScore.gameObject.SetActive(false);
+            tenScore.gameObject.SetActive(true);
         }
         else
         {
@@ -694,6 +707,8 @@ public class scoreFlyColor : MonoBehaviour
             one = score % 10;
             ten = lastTen % 10;
             hun = lastTen / 10;
+            hunScore.gameObject.SetActive(true);
+            tenScore.gameObject.SetActive(true);
         }
 
         switch (one)
